@@ -74,7 +74,6 @@ public class ServicioActivacionesClient : System.ServiceModel.ClientBase<IServic
         return base.Channel.ActivarOrdenador(KeyID, hostFingerprint, crcHostFingerprint, contraseñaLlave, fechaMaxima);
     }
     
-    [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
     public bool GetArchivoLicencias(ref string archivoLicencias, string keyId) {
         return base.Channel.GetArchivoLicencias(ref archivoLicencias, keyId);
     }
@@ -83,7 +82,6 @@ public class ServicioActivacionesClient : System.ServiceModel.ClientBase<IServic
         base.Channel.SolicitaDemo(keyId, programa, comentario, usuario, contraseñaCifradaBase64);
     }
     
-    [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
     public bool SolicitaPermisoAdministrador(string keyId, string contraseñaCifradaBase64, string motivo) {
         return base.Channel.SolicitaPermisoAdministrador(keyId, contraseñaCifradaBase64, motivo);
     }
@@ -100,7 +98,6 @@ public interface IServicioActivaciones {
     [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServicioActivaciones/GetArchivoLicencias", ReplyAction="http://tempuri.org/IServicioActivaciones/GetArchivoLicenciasResponse")]
     [System.ServiceModel.FaultContractAttribute(typeof(WCFServiceWebRole1.ErrorServicioActivaciones), Action="http://tempuri.org/IServicioActivaciones/GetArchivoLicenciasErrorServicioActivacionesF" +
         "ault", Name="ErrorServicioActivaciones", Namespace="http://schemas.datacontract.org/2004/07/WCFServiceWebRole1")]
-    [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
     bool GetArchivoLicencias(ref string archivoLicencias, string keyId);
     
     [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServicioActivaciones/SolicitaDemo", ReplyAction="http://tempuri.org/IServicioActivaciones/SolicitaDemoResponse")]
@@ -111,6 +108,5 @@ public interface IServicioActivaciones {
     [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IServicioActivaciones/SolicitaPermisoAdministrador", ReplyAction="http://tempuri.org/IServicioActivaciones/SolicitaPermisoAdministradorResponse")]
     [System.ServiceModel.FaultContractAttribute(typeof(WCFServiceWebRole1.ErrorServicioActivaciones), Action="http://tempuri.org/IServicioActivaciones/SolicitaPermisoAdministradorErrorSer" +
         "vicioActivacionesFault", Name="ErrorServicioActivaciones", Namespace="http://schemas.datacontract.org/2004/07/WCFServiceWebRole1")]
-    [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
     bool SolicitaPermisoAdministrador(string keyId, string contraseñaCifradaBase64, string motivo);
 }
